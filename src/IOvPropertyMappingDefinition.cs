@@ -1,0 +1,6 @@
+namespace Autodesk.Gis.Fdo.Providers.Rdbms.Override.Oracle
+{
+    public interface IOvPropertyMappingDefinition
+    {
+    }
+}
