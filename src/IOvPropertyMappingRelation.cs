@@ -1,8 +1,3 @@
-#region
-
-
-#endregion
-
 namespace Autodesk.Gis.Fdo.Providers.Rdbms.Override.Oracle
 {
     public interface IOvPropertyMappingRelation : IOvPropertyMappingDefinition, Rdbms.Override.IOvPropertyMappingRelation
